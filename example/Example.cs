@@ -1,8 +1,7 @@
 #:project ../src/Game.Core.csproj
 using Game.Core.Entities;
 
-var ann = new Character(1, "Ann");
-var bob = new Character(2, "Bob");
+Character ann = new(1, "Ann"), bob = new(2, "Bob");
 Console.WriteLine(new DialogueInfo(1, 10, 20));
 Console.WriteLine(new Dialogue(ann.id, 0, "Hi, Bob.", 2));
 Console.WriteLine(new SetBackgroundActionData(10));

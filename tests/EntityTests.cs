@@ -43,6 +43,7 @@ namespace Game.Core.Tests
         public void CharactersOrderCounts()
         {
             Character a = new(1, "A"), b = new(2, "B");
+            Assert.Equal(new SetCharactersActionData(a, b), new SetCharactersActionData(a, b));
             Assert.NotEqual(new SetCharactersActionData(a, b), new SetCharactersActionData(b, a));
         }
 
@@ -50,6 +51,7 @@ namespace Game.Core.Tests
         public void ButtonsSlotsCount()
         {
             var buttons = new SetButtonsActionData(1, "A", 2, "B", 3, "C");
+            Assert.Equal(new SetButtonsActionData(1, "A", 2, "B", 3, "C"), buttons);
             Assert.NotEqual(new SetButtonsActionData(2, "B", 1, "A", 3, "C"), buttons);
         }
     }
